@@ -5,13 +5,13 @@ public class click_thay : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		GameObject lyke=GameObject.Find("lykem");
-		foreach(Transform thu in lyke.transform){
+		foreach(Transform group in lyke.transform){
 			// The group is found by this object's parent name, and the entry inside it by this
 			// object's own name.
-			if(thu.name==this.transform.parent.name){
-				foreach(Transform nn in thu){
-					if(nn.name==this.name){
-						nn.gameObject.SetActive(true);
+			if(group.name==this.transform.parent.name){
+				foreach(Transform entry in group){
+					if(entry.name==this.name){
+						entry.gameObject.SetActive(true);
 					}
 					// Only the first child is compared, since the loop ends after it.
 					break;
@@ -28,15 +28,15 @@ public class click_thay : MonoBehaviour {
 	void OnMouseDown(){
 		hien.SetActive(true);
 		Transform lyke=GameObject.Find("lykem").transform;
-		foreach(Transform thu in lyke){
-			if(thu.name==this.transform.parent.name){
-				foreach(Transform nn in thu){
-					if(nn.name==this.name){
-						nn.gameObject.SetActive(true);
+		foreach(Transform group in lyke){
+			if(group.name==this.transform.parent.name){
+				foreach(Transform entry in group){
+					if(entry.name==this.name){
+						entry.gameObject.SetActive(true);
 					}
 					else{
 						// Hiding every other entry leaves exactly the clicked one shown.
-						nn.gameObject.SetActive(false);
+						entry.gameObject.SetActive(false);
 					}
 				}
 			}
